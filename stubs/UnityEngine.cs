@@ -1,0 +1,50 @@
+// Stand-in for Unity, its UI packages and DOTween: only what src/ uses.
+using System.Collections.Generic;
+using System.Reflection;
+
+namespace UnityEngine {
+	public enum RuntimePlatform { WindowsPlayer, LinuxPlayer, Android }
+
+	public static class Application {
+		public static RuntimePlatform platform = RuntimePlatform.LinuxPlayer;
+	}
+
+	public class Object {
+		public bool destroyed;
+
+		public static void Destroy(Object obj) {
+			obj.destroyed = true;
+		}
+	}
+
+	public class MonoBehaviour : Object {
+		public GameObject gameObject;
+	}
+
+	public class GameObject : Object {
+		public bool activeSelf;
+		private List<MonoBehaviour> components = new List<MonoBehaviour>();
+
+		public T AddComponent<T>() where T : MonoBehaviour, new() {
+			T component = new T();
+			component.gameObject = this;
+			components.Add(component);
+			return component;
+		}
+
+		public void SetActive(bool value) {
+			activeSelf = value;
+			if(value) {
+				foreach(MonoBehaviour component in components) {
+					foreach(string message in new string[] { "OnEnable", "Start" }) {
+						component.GetType().GetMethod(message, BindingFlags.Instance | BindingFlags.NonPublic)?.Invoke(component, null);
+					}
+				}
+			}
+		}
+	}
+}
+
+namespace UnityEngine.UI.Extensions {}
+
+namespace DG.Tweening {}
