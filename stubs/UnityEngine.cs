@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Reflection;
 
 namespace UnityEngine {
-	public enum RuntimePlatform { WindowsPlayer, LinuxPlayer, Android }
+	public enum RuntimePlatform { LinuxPlayer, Android }
 
 	public static class Application {
 		public static RuntimePlatform platform = RuntimePlatform.LinuxPlayer;
