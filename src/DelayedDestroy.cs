@@ -6,14 +6,17 @@ using UnityEngine;
 public class DelayedDestroy : MonoBehaviour {
 	
 	public float delay = 2.0f;
+	private int enables;
 	
 	/// <summary>
 	/// Schedules again on every enable, so a pooled object gets a fresh delay each time it is
 	/// reused.
 	/// </summary>
 	private void OnEnable() {
+		int enable = ++enables;
 		ThreadedDelegate.ExecuteDelayed(delay, delegate() {
-			Recycler.Recycle(gameObject, true);
+			if(enable == enables)
+				Recycler.Recycle(gameObject, true);
 		});
 	}
 

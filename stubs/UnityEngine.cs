@@ -1,4 +1,4 @@
-// Stand-in for Unity, its UI packages and DOTween: only what src/ uses.
+// Stand-in for Unity, its UI packages and DOTween.
 using System.Collections.Generic;
 using System.Reflection;
 
@@ -6,7 +6,7 @@ namespace UnityEngine {
 	public enum RuntimePlatform { LinuxPlayer, Android }
 
 	public static class Application {
-		public static RuntimePlatform platform = RuntimePlatform.LinuxPlayer;
+		public static RuntimePlatform platform;
 	}
 
 	public class Object {
@@ -23,7 +23,7 @@ namespace UnityEngine {
 
 	public class GameObject : Object {
 		public bool activeSelf;
-		private List<MonoBehaviour> components = new List<MonoBehaviour>();
+		private List<MonoBehaviour> components = new();
 
 		public T AddComponent<T>() where T : MonoBehaviour, new() {
 			T component = new T();

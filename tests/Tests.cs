@@ -6,8 +6,12 @@ public class Tests {
 	[Fact]
 	public async Task DelayedDestroyRecyclesAfterDelay() {
 		GameObject obj = new GameObject();
-		obj.AddComponent<DelayedDestroy>().delay = 0.1f;
+		obj.AddComponent<DelayedDestroy>().delay = 0.5f;
 		obj.SetActive(true);
+		await Task.Delay(300);
+		obj.SetActive(false);
+		obj.SetActive(true);
+		await Task.Delay(300);
 		Assert.True(obj.activeSelf);
 		await Task.Delay(1000);
 		Assert.False(obj.activeSelf);
